@@ -527,13 +527,13 @@ public partial class GlobalScript : UnityEngine.MonoBehaviour
     }
 
     /// <summary>
-    /// This table is not the inverse of GetIndexFromYear from index 10 on. For example, index 11
-    /// gives 250 here, but 250 is not a key there. Any index outside 0 to 12 returns 184.
+    /// The inverse of GetIndexFromYear: indices 0 to 14 give their scenario years. Any index
+    /// outside 0 to 14 returns 184.
     /// </summary>
     public static int GetYearFromIndex(int index)
     {
         return index == 0 ? 184 : index == 1 ? 190 : index == 2 ? 194 : index == 3 ? 200 : index == 4 ? 205 : index == 5 ? 207 : index == 6 ? 208 : index == 7 ? 211 : index == 8 ? 218 : index == 9 ? 223 :
-index == 10 ? 229 : index == 11 ? 250 : index == 12 ? 300 : 184;
+index == 10 ? 227 : index == 11 ? 229 : index == 12 ? 231 : index == 13 ? 249 : index == 14 ? 258 : 184;
     }
 
     /// <summary>

@@ -82,6 +82,20 @@ public class GlobalScriptTests
         Assert.Equal(0, GlobalScript.GetClassName(11));
     }
 
+    [Fact]
+    public void ScenarioYearsGoToTheirIndexAndBack()
+    {
+        int[] years = { 184, 190, 194, 200, 205, 207, 208, 211, 218, 223, 227, 229, 231, 249, 258 };
+        for (var index = 0; index < years.Length; index++)
+        {
+            Assert.Equal(index, GlobalScript.GetIndexFromYear(years[index]));
+            Assert.Equal(years[index], GlobalScript.GetYearFromIndex(index));
+        }
+        Assert.Equal(0, GlobalScript.GetIndexFromYear(250));
+        Assert.Equal(184, GlobalScript.GetYearFromIndex(-1));
+        Assert.Equal(184, GlobalScript.GetYearFromIndex(15));
+    }
+
     [Theory]
     [InlineData("1234567", "1,234,567")]
     [InlineData("123456", "123,456")]
