@@ -19,7 +19,7 @@ public class GlobalScriptTests
         Assert.Equal(expected, GlobalScript.GetLandFactor(landType, classIndex));
     }
 
-    private static readonly Dictionary<string, Func<int, string>> GradeLookups = new()
+    private static readonly Dictionary<string, Func<int, string>> ArtLookups = new()
     {
         ["GetGradeColorStr"] = GlobalScript.GetGradeColorStr,
         ["GetGradeSlotLayoutString"] = GlobalScript.GetGradeSlotLayoutString,
@@ -71,7 +71,7 @@ public class GlobalScriptTests
     [InlineData("GetClassIconString", 11, "ClassIcon_1")]
     public void LookupsGiveTheArtForListedValuesAndFallBackOutsideThem(string lookup, int value, string expected)
     {
-        Assert.Equal(expected, GradeLookups[lookup](value));
+        Assert.Equal(expected, ArtLookups[lookup](value));
     }
 
     [Fact]
