@@ -546,8 +546,8 @@ index == 10 ? 227 : index == 11 ? 229 : index == 12 ? 231 : index == 13 ? 249 : 
 
     /// <summary>
     /// Inserts a thousands separator into a digit string, for example "1234567" becomes
-    /// "1,234,567". The input is not checked for digits, so a leading minus sign is grouped like a
-    /// digit.
+    /// "1,234,567". A leading minus sign stays in front of the first group, so "-123456" becomes
+    /// "-123,456".
     /// </summary>
     public static string AddCommaString(string strData)
     {
@@ -561,9 +561,9 @@ index == 10 ? 227 : index == 11 ? 229 : index == 12 ? 231 : index == 13 ? 249 : 
         {
             count++;
             strReverse = strReverse + strData[strData.Length - i - (1)];
-            // This check stops a comma from being added before the first digit when the length is
-            // a multiple of three, for example "123456" becomes "123,456" and not ",123,456".
-            if (count == 3 && i != strData.Length - 1)
+            // This check stops a comma from being added before the first digit, or between it and
+            // a minus sign, when the digits are a multiple of three: "123456" becomes "123,456".
+            if (count == 3 && i != strData.Length - 1 && strData[strData.Length - i - 2] != '-')
             {
                 strReverse = strReverse + ",";
                 count = 0;

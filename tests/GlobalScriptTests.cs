@@ -100,6 +100,7 @@ public class GlobalScriptTests
     [InlineData("1234567", "1,234,567")]
     [InlineData("123456", "123,456")]
     [InlineData("999", "999")]
+    [InlineData("-123456", "-123,456")]
     public void AddCommaStringGroupsDigitsInThrees(string digits, string expected)
     {
         Assert.Equal(expected, GlobalScript.AddCommaString(digits));
