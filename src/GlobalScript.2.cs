@@ -374,8 +374,8 @@ public partial class GlobalScript : MonoBehaviour
     public static string PRODUCT_ID_5 = "ntrts_250gold";
 
     /// <summary>
-    /// Nation codes are bytes from 1 to 5 with no zero, so a default byte of 0 never matches a
-    /// nation.
+    /// Nation codes are bytes from 0 to 5. Nation_W, in GlobalScript.cs, is 0, so a default byte of
+    /// 0 matches nation W.
     /// </summary>
     [NonSerialized]
     public static byte Nation_C = 1;
@@ -393,7 +393,8 @@ public partial class GlobalScript : MonoBehaviour
     public static byte Nation_J = 5;
 
     /// <summary>
-    /// The ability codes start at 1, so a default int of 0 matches no ability.
+    /// The ability codes start at 0 with Ability_Leadership, in GlobalScript.cs, so a default int
+    /// of 0 matches leadership.
     /// </summary>
     [NonSerialized]
     public static int Ability_Force = 1;
@@ -1405,8 +1406,8 @@ public partial class GlobalScript : MonoBehaviour
     public static int Active_Skill_Move_3_Small = 216;
 
     /// <summary>
-    /// Land and weather codes each start at 1 and overlap numerically, so keep them apart by which
-    /// field holds them.
+    /// Land and weather codes each start at 0 (Land_Flatland and Weather_Sunny, in GlobalScript.cs)
+    /// and overlap numerically, so keep them apart by which field holds them.
     /// </summary>
     [NonSerialized]
     public static int Land_Forest = 1;
@@ -1449,7 +1450,7 @@ public partial class GlobalScript : MonoBehaviour
     public static int Difficulty_5 = 4;
 
     /// <summary>
-    /// The AI modes (1 to 3) and the AI_STATE values (1 to 7) are separate code spaces with
+    /// The AI modes (1 to 3) and the AI_STATE values (0 to 7) are separate code spaces with
     /// overlapping numbers.
     /// </summary>
     [NonSerialized]
@@ -1564,7 +1565,7 @@ public partial class GlobalScript : MonoBehaviour
     public static int Active_Skill_State_Attack_Only_One = 9;
 
     /// <summary>
-    /// AttackSpeedUp (10) starts the BuildUp codes right after the state debuffs (1 to 9). Defense
+    /// AttackSpeedUp (10) starts the BuildUp codes right after the state debuffs (0 to 9). Defense
     /// codes start at 30, Move at 40 and Environment at 50, which leaves free numbers in each
     /// group.
     /// </summary>
@@ -1652,7 +1653,7 @@ public partial class GlobalScript : MonoBehaviour
     public static int Active_Skill_Environment_Building_NoDemage = 50;
 
     /// <summary>
-    /// Item effect codes (1 to 10) and item type codes (1 to 4) overlap numerically and are
+    /// Item effect codes (1 to 10) and item type codes (0 to 4) overlap numerically and are
     /// separate spaces.
     /// </summary>
     [NonSerialized]
