@@ -491,7 +491,7 @@ public partial class GlobalScript : UnityEngine.MonoBehaviour
     /// </summary>
     public static string GetUnitNationIcon(int nation)
     {
-        return nation == 0 ? "NationIconW" : nation == 1 ? "NationIconC" : nation == 2 ? "NationIconO" : nation == 3 ? "NationIconH" : nation == 4 ? "NationIconG" : "NationIconG";
+        return nation == GlobalScript.Nation_W ? "NationIconW" : nation == GlobalScript.Nation_C ? "NationIconC" : nation == GlobalScript.Nation_O ? "NationIconO" : nation == GlobalScript.Nation_H ? "NationIconH" : nation == GlobalScript.Nation_G ? "NationIconG" : "NationIconG";
     }
 
     /// <summary>
@@ -500,7 +500,7 @@ public partial class GlobalScript : UnityEngine.MonoBehaviour
     /// </summary>
     public static string GetUnitClassBgIcon(int nation)
     {
-        return nation == 0 ? "Itemslot_Star4" : nation == 1 ? "Itemslot_Star3" : nation == 2 ? "Itemslot_Star7" : nation == 3 ? "Itemslot_Star2" : nation == 4 ? "Itemslot_Star6" : "Itemslot_Star4";
+        return nation == GlobalScript.Nation_W ? "Itemslot_Star4" : nation == GlobalScript.Nation_C ? "Itemslot_Star3" : nation == GlobalScript.Nation_O ? "Itemslot_Star7" : nation == GlobalScript.Nation_H ? "Itemslot_Star2" : nation == GlobalScript.Nation_G ? "Itemslot_Star6" : "Itemslot_Star4";
     }
 
     public static string GetGradeStarString(int grade)
@@ -514,7 +514,7 @@ public partial class GlobalScript : UnityEngine.MonoBehaviour
     /// </summary>
     public static string GetClassIconString(int classIndex)
     {
-        return classIndex == 1 || classIndex == 6 ? "ClassIcon_1" : classIndex == 2 || classIndex == 7 ? "ClassIcon_2" : classIndex == 3 || classIndex == 8 ? "ClassIcon_3" : classIndex == 4 || classIndex == 9 ? "ClassIcon_4" : classIndex == 5 || classIndex == 10 ? "ClassIcon_5" : "ClassIcon_1";
+        return classIndex == GlobalScript.UNIT_CLASS_SOLDIER || classIndex == GlobalScript.UNIT_CLASS_HIGH_SOLDIER ? "ClassIcon_1" : classIndex == GlobalScript.UNIT_CLASS_CAVALRY || classIndex == GlobalScript.UNIT_CLASS_HIGH_CAVALRY ? "ClassIcon_2" : classIndex == GlobalScript.UNIT_CLASS_ARCHER || classIndex == GlobalScript.UNIT_CLASS_HIGH_ARCHER ? "ClassIcon_3" : classIndex == GlobalScript.UNIT_CLASS_CHOCO || classIndex == GlobalScript.UNIT_CLASS_HIGH_CHOCO ? "ClassIcon_4" : classIndex == GlobalScript.UNIT_CLASS_SIEGE || classIndex == GlobalScript.UNIT_CLASS_HIGH_SIEGE ? "ClassIcon_5" : "ClassIcon_1";
     }
 
     /// <summary>
@@ -541,7 +541,7 @@ index == 10 ? 227 : index == 11 ? 229 : index == 12 ? 231 : index == 13 ? 249 : 
     /// </summary>
     public static int GetClassName(int index)
     {
-        return index == 1 ? GlobalScript.TEXT_CLASS_SOLDIER : index == 2 ? GlobalScript.TEXT_CLASS_CAVALRY : index == 3 ? GlobalScript.TEXT_CLASS_ARCHER : index == 4 ? GlobalScript.TEXT_CLASS_CHOCO : index == 5 ? GlobalScript.TEXT_CLASS_SIEGE : index == 6 ? GlobalScript.TEXT_CLASS_HIGH_SOLDIER : index == 7 ? GlobalScript.TEXT_CLASS_HIGH_CAVALRY : index == 8 ? GlobalScript.TEXT_CLASS_HIGH_ARCHER : index == 9 ? GlobalScript.TEXT_CLASS_HIGH_CHOCO : index == 10 ? GlobalScript.TEXT_CLASS_HIGH_SIEGE : 0;
+        return index == GlobalScript.UNIT_CLASS_SOLDIER ? GlobalScript.TEXT_CLASS_SOLDIER : index == GlobalScript.UNIT_CLASS_CAVALRY ? GlobalScript.TEXT_CLASS_CAVALRY : index == GlobalScript.UNIT_CLASS_ARCHER ? GlobalScript.TEXT_CLASS_ARCHER : index == GlobalScript.UNIT_CLASS_CHOCO ? GlobalScript.TEXT_CLASS_CHOCO : index == GlobalScript.UNIT_CLASS_SIEGE ? GlobalScript.TEXT_CLASS_SIEGE : index == GlobalScript.UNIT_CLASS_HIGH_SOLDIER ? GlobalScript.TEXT_CLASS_HIGH_SOLDIER : index == GlobalScript.UNIT_CLASS_HIGH_CAVALRY ? GlobalScript.TEXT_CLASS_HIGH_CAVALRY : index == GlobalScript.UNIT_CLASS_HIGH_ARCHER ? GlobalScript.TEXT_CLASS_HIGH_ARCHER : index == GlobalScript.UNIT_CLASS_HIGH_CHOCO ? GlobalScript.TEXT_CLASS_HIGH_CHOCO : index == GlobalScript.UNIT_CLASS_HIGH_SIEGE ? GlobalScript.TEXT_CLASS_HIGH_SIEGE : 0;
     }
 
     /// <summary>
