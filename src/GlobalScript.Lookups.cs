@@ -560,7 +560,7 @@ index == 10 ? 227 : index == 11 ? 229 : index == 12 ? 231 : index == 13 ? 249 : 
         for (var i = 0; i < strData.Length; i++)
         {
             count++;
-            strReverse = strReverse + strData[strData.Length - i - (1)];
+            strReverse = strReverse + strData[strData.Length - i - 1];
             // This check stops a comma from being added before the first digit, or between it and
             // a minus sign, when the digits are a multiple of three: "123456" becomes "123,456".
             if (count == 3 && i != strData.Length - 1 && strData[strData.Length - i - 2] != '-')
@@ -573,7 +573,7 @@ index == 10 ? 227 : index == 11 ? 229 : index == 12 ? 231 : index == 13 ? 249 : 
         // string.
         for (var i = 0; i < strReverse.Length; i++)
         {
-            strFinal = strFinal + strReverse[strReverse.Length - i - (1)];
+            strFinal = strFinal + strReverse[strReverse.Length - i - 1];
         }
         return strFinal;
     }
@@ -589,13 +589,13 @@ index == 10 ? 227 : index == 11 ? 229 : index == 12 ? 231 : index == 13 ? 249 : 
         // result will see it overwritten by the next call.
         GlobalScript.parsingDatas_.Clear();
         string strTemp = null;
-        var startIndex = default(int);
+        var startIndex = 0;
         for (var i = 0; i < strData.Length; i++)
         {
             strTemp = strData.Substring(i, 1);
             if (strTemp == "/")
             {
-                startIndex = i + (1);
+                startIndex = i + 1;
                 for (var j = i + 1; j < strData.Length; j++)
                 {
                     strTemp = strData.Substring(j, 1);
