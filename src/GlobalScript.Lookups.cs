@@ -6,7 +6,7 @@ using UnityScript.Lang;
 using System;
 using Boo;
 
-public partial class GlobalScript : UnityEngine.MonoBehaviour
+public partial class GlobalScript : MonoBehaviour
 {
     /// <summary>
     /// Returns the fractional terrain modifier for a troop class, for example 0.05 for cavalry on

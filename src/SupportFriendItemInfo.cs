@@ -6,7 +6,7 @@ using UnityEngine;
 /// Public fields with initializers give every new or deserialized-without-value entry zeros and an
 /// empty userId_, never null.
 /// </summary>
-[System.Serializable()]
+[System.Serializable]
 public class SupportFriendItemInfo
 {
     public long friendDbId_ = 0;
