@@ -1,10 +1,4 @@
 using UnityEngine;
-using UnityScript;
-using System.Runtime.CompilerServices;
-using Boo.Lang;
-using UnityScript.Lang;
-using System;
-using Boo;
 
 /// <summary>
 /// Measures elapsed game time that can be paused and resumed. While running, pauseTime holds the

@@ -1,10 +1,4 @@
 using UnityEngine;
-using UnityScript;
-using System.Runtime.CompilerServices;
-using Boo.Lang;
-using UnityScript.Lang;
-using System;
-using Boo;
 
 public partial class GlobalScript : MonoBehaviour
 {

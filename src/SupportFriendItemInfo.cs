@@ -1,7 +1,3 @@
-using System.Runtime.CompilerServices;
-using Boo.Lang;
-using UnityEngine;
-
 /// <summary>
 /// Public fields with initializers give every new or deserialized-without-value entry zeros and an
 /// empty userId_, never null.

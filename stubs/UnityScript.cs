@@ -1,5 +1,5 @@
 // Stand-in for UnityScript's runtime, which can't be had here. It holds only what the scripts
-// call: UnityScript.Lang.Array with push, and an empty Boo.Lang so that their using lines resolve.
+// call: UnityScript.Lang.Array with push.
 using System.Collections;
 
 namespace UnityScript.Lang
@@ -11,8 +11,4 @@ namespace UnityScript.Lang
             Add(value);
         }
     }
-}
-
-namespace Boo.Lang
-{
 }
